@@ -29,7 +29,7 @@ namespace Obsalin
             TargetLimit.Text = Session.TargetLimit.ToString();
         }
 
-        public static string GoogleMapsUrl => (Environment.GetEnvironmentVariable("GOOGLE_MAPS_URL") ?? "https://www.google.com/maps").TrimEnd('/');
+        private static string GoogleMapsUrl => (Environment.GetEnvironmentVariable("GOOGLE_MAPS_URL") ?? "https://www.google.com/maps").TrimEnd('/');
 
         private void SearchKeyword_TextChanged(object sender, EventArgs e)
         {
