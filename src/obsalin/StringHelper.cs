@@ -4,7 +4,7 @@ namespace Obsalin
     {
         public static string Left(string text, int n)
         {
-            return text.Substring(0, n);
+            return text.Length < n ? text : text.Substring(0, n);
         }
 
         public static string Right(string text, int n)
