@@ -43,17 +43,17 @@ namespace Obsalin
             IsExtractExternalSites = new Sunny.UI.UICheckBox();
             IsGetExternalSites = new Sunny.UI.UICheckBox();
             LblInterval = new Sunny.UI.UILabel();
-            uiLabel1 = new Sunny.UI.UILabel();
+            LblDash3 = new Sunny.UI.UILabel();
             IntervalDetailMax = new Sunny.UI.UITextBox();
             LblSecond3 = new Sunny.UI.UILabel();
             IntervalDetailMin = new Sunny.UI.UITextBox();
             LblIntervalDetail = new Sunny.UI.UILabel();
-            uiLabel7 = new Sunny.UI.UILabel();
+            LblDash2 = new Sunny.UI.UILabel();
             IntervalNextPageMax = new Sunny.UI.UITextBox();
             LblSecond2 = new Sunny.UI.UILabel();
             IntervalNextPageMin = new Sunny.UI.UITextBox();
             LblIntervalNextPage = new Sunny.UI.UILabel();
-            uiLabel11 = new Sunny.UI.UILabel();
+            LblDash1 = new Sunny.UI.UILabel();
             IntervalListMax = new Sunny.UI.UITextBox();
             LblSecond1 = new Sunny.UI.UILabel();
             IntervalListMin = new Sunny.UI.UITextBox();
@@ -149,17 +149,17 @@ namespace Obsalin
             TabOptions.Controls.Add(IsExtractExternalSites);
             TabOptions.Controls.Add(IsGetExternalSites);
             TabOptions.Controls.Add(LblInterval);
-            TabOptions.Controls.Add(uiLabel1);
+            TabOptions.Controls.Add(LblDash3);
             TabOptions.Controls.Add(IntervalDetailMax);
             TabOptions.Controls.Add(LblSecond3);
             TabOptions.Controls.Add(IntervalDetailMin);
             TabOptions.Controls.Add(LblIntervalDetail);
-            TabOptions.Controls.Add(uiLabel7);
+            TabOptions.Controls.Add(LblDash2);
             TabOptions.Controls.Add(IntervalNextPageMax);
             TabOptions.Controls.Add(LblSecond2);
             TabOptions.Controls.Add(IntervalNextPageMin);
             TabOptions.Controls.Add(LblIntervalNextPage);
-            TabOptions.Controls.Add(uiLabel11);
+            TabOptions.Controls.Add(LblDash1);
             TabOptions.Controls.Add(IntervalListMax);
             TabOptions.Controls.Add(LblSecond1);
             TabOptions.Controls.Add(IntervalListMin);
@@ -338,17 +338,17 @@ namespace Obsalin
             LblInterval.TextAlign = ContentAlignment.MiddleLeft;
             LblInterval.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
             // 
-            // uiLabel1
+            // LblDash3
             // 
-            uiLabel1.Font = new Font("Segoe UI", 12F);
-            uiLabel1.Location = new Point(229, 303);
-            uiLabel1.Name = "uiLabel1";
-            uiLabel1.Size = new Size(21, 23);
-            uiLabel1.Style = Sunny.UI.UIStyle.Colorful;
-            uiLabel1.TabIndex = 43;
-            uiLabel1.Text = "-";
-            uiLabel1.TextAlign = ContentAlignment.MiddleCenter;
-            uiLabel1.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
+            LblDash3.Font = new Font("Segoe UI", 12F);
+            LblDash3.Location = new Point(229, 303);
+            LblDash3.Name = "LblDash3";
+            LblDash3.Size = new Size(21, 23);
+            LblDash3.Style = Sunny.UI.UIStyle.Colorful;
+            LblDash3.TabIndex = 43;
+            LblDash3.Text = "-";
+            LblDash3.TextAlign = ContentAlignment.MiddleCenter;
+            LblDash3.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
             // 
             // IntervalDetailMax
             // 
@@ -432,17 +432,17 @@ namespace Obsalin
             LblIntervalDetail.TextAlign = ContentAlignment.MiddleLeft;
             LblIntervalDetail.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
             // 
-            // uiLabel7
+            // LblDash2
             // 
-            uiLabel7.Font = new Font("Segoe UI", 12F);
-            uiLabel7.Location = new Point(229, 272);
-            uiLabel7.Name = "uiLabel7";
-            uiLabel7.Size = new Size(21, 23);
-            uiLabel7.Style = Sunny.UI.UIStyle.Colorful;
-            uiLabel7.TabIndex = 38;
-            uiLabel7.Text = "-";
-            uiLabel7.TextAlign = ContentAlignment.MiddleCenter;
-            uiLabel7.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
+            LblDash2.Font = new Font("Segoe UI", 12F);
+            LblDash2.Location = new Point(229, 272);
+            LblDash2.Name = "LblDash2";
+            LblDash2.Size = new Size(21, 23);
+            LblDash2.Style = Sunny.UI.UIStyle.Colorful;
+            LblDash2.TabIndex = 38;
+            LblDash2.Text = "-";
+            LblDash2.TextAlign = ContentAlignment.MiddleCenter;
+            LblDash2.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
             // 
             // IntervalNextPageMax
             // 
@@ -526,17 +526,17 @@ namespace Obsalin
             LblIntervalNextPage.TextAlign = ContentAlignment.MiddleLeft;
             LblIntervalNextPage.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
             // 
-            // uiLabel11
+            // LblDash1
             // 
-            uiLabel11.Font = new Font("Segoe UI", 12F);
-            uiLabel11.Location = new Point(229, 241);
-            uiLabel11.Name = "uiLabel11";
-            uiLabel11.Size = new Size(21, 23);
-            uiLabel11.Style = Sunny.UI.UIStyle.Colorful;
-            uiLabel11.TabIndex = 33;
-            uiLabel11.Text = "-";
-            uiLabel11.TextAlign = ContentAlignment.MiddleCenter;
-            uiLabel11.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
+            LblDash1.Font = new Font("Segoe UI", 12F);
+            LblDash1.Location = new Point(229, 241);
+            LblDash1.Name = "LblDash1";
+            LblDash1.Size = new Size(21, 23);
+            LblDash1.Style = Sunny.UI.UIStyle.Colorful;
+            LblDash1.TabIndex = 33;
+            LblDash1.Text = "-";
+            LblDash1.TextAlign = ContentAlignment.MiddleCenter;
+            LblDash1.ZoomScaleRect = new Rectangle(0, 0, 0, 0);
             // 
             // IntervalListMax
             // 
