@@ -163,14 +163,14 @@ namespace Obsalin
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    string fcpID = StringHelper.GetBetween(PhoneFormat.Text, "(", ")");
+                    string countryCode = StringHelper.GetBetween(PhoneFormat.Text, "(", ")");
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         string[] ary = StringEx.Split(FilterPhoneInitial.Text, ";", false);
                         var result = new System.Collections.Generic.List<string>();
                         foreach (string item in ary)
                         {
-                            result.Add(fcpID + item + "xx");
+                            result.Add(countryCode + item + "xx");
                         }
                         s = string.Join(", ", result);
                     }
