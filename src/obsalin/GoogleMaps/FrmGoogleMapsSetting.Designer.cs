@@ -753,7 +753,7 @@ namespace Obsalin
             Text = "Options";
             TitleColor = Color.FromArgb(0, 190, 172);
             ZoomScaleRect = new Rectangle(15, 15, 520, 362);
-            Load += FrmSetting_Load;
+            Load += FrmGoogleMapsSetting_Load;
             Controls.SetChildIndex(pnlBtm, 0);
             Controls.SetChildIndex(Tab1, 0);
             pnlBtm.ResumeLayout(false);

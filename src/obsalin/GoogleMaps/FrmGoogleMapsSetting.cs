@@ -57,7 +57,7 @@ namespace Obsalin
             TranslateForm();
         }
 
-        private void FrmSetting_Load(object sender, EventArgs e)
+        private void FrmGoogleMapsSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
